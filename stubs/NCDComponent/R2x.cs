@@ -1,0 +1,24 @@
+// Stand-in for the library's R2x class (two relays, bank 1 of the board file), not the real library.
+namespace NCD
+{
+    public class R2x
+    {
+        private readonly NCDComponent ncd;
+
+        internal R2x(NCDComponent ncd) { this.ncd = ncd; }
+
+        public void TurnOnRelay(byte relay) => ncd.Command("TurnOnRelay " + relay, "relays", 32, r => r[0] |= 1 << relay);
+
+        public void TurnOffRelay(byte relay) => ncd.Command("TurnOffRelay " + relay, "relays", 32, r => r[0] &= ~(1 << relay));
+
+        public byte GetStatus(byte relay) => (byte)((ncd.Ask("GetStatus " + relay, "relays", 1)[0] >> relay) & 1);
+
+        public void SetStatusOfBothRelays(byte status) => ncd.Command("SetStatusOfBothRelays " + status, "relays", 32, r => r[0] = status);
+
+        public byte GetStatusOfBothRelays() => (byte)ncd.Ask("GetStatusOfBothRelays", "relays", 1)[0];
+
+        public void StorePowerUpSatus() => ncd.Command("StorePowerUpSatus", "powerup", 1, p => p[0] = ncd.Item("relays", 1)[0]);
+
+        public byte ReadPowerUpDefaultStatus() => (byte)ncd.Ask("ReadPowerUpDefaultStatus", "powerup", 1)[0];
+    }
+}

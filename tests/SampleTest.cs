@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    // Each test works in a folder of its own, where its board file stands beside the form it opens.
+    public abstract class SampleTest : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "ncd-tests", Guid.NewGuid().ToString("N"));
+        private Form form;
+        protected string Port = "COM1";
+
+        protected SampleTest()
+        {
+            Directory.CreateDirectory(folder);
+            Environment.CurrentDirectory = folder;
+        }
+
+        protected string BoardFile => Path.Combine(folder, Port);
+
+        protected T Open<T>(string board = "") where T : Form, new()
+        {
+            File.WriteAllText(BoardFile, board);
+            form = new T();
+            form.Show();
+            Application.DoEvents();
+            return (T)form;
+        }
+
+        protected T Get<T>(string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        protected void Click(string button)
+        {
+            Get<Button>(button).PerformClick();
+            Application.DoEvents();
+        }
+
+        protected string Text(string control) => Get<Control>(control).Text;
+
+        // The values of one item in the board file, as the stand-in wrote them.
+        protected string Item(string item) =>
+            File.ReadAllLines(BoardFile).Where(l => l.StartsWith(item + " ")).Select(l => l.Substring(item.Length + 1)).SingleOrDefault();
+
+        public void Dispose()
+        {
+            form?.Dispose();
+            Environment.CurrentDirectory = Path.GetTempPath();
+            Directory.Delete(folder, true);
+        }
+    }
+}
