@@ -16,6 +16,7 @@ namespace NCD
         {
             container.Add(this);
             R2x = new R2x(this);
+            ProXR = new ProXR(this);
         }
 
         public string PortName { get; set; }
@@ -26,6 +27,7 @@ namespace NCD
         public bool UsingComPort { get; set; }
 
         public R2x R2x { get; }
+        public ProXR ProXR { get; }
 
         public event EventHandler<ReadDataEventArgs> OnReadData;
         public event EventHandler<WriteDataEventArgs> OnWriteData;
