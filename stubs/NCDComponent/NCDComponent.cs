@@ -17,6 +17,7 @@ namespace NCD
             container.Add(this);
             R2x = new R2x(this);
             ProXR = new ProXR(this);
+            Mesh = Series1 = new ZigBee(this);
         }
 
         public string PortName { get; set; }
@@ -28,6 +29,8 @@ namespace NCD
 
         public R2x R2x { get; }
         public ProXR ProXR { get; }
+        public ZigBee Mesh { get; }
+        public ZigBee Series1 { get; }
 
         public event EventHandler<ReadDataEventArgs> OnReadData;
         public event EventHandler<WriteDataEventArgs> OnWriteData;
@@ -40,11 +43,11 @@ namespace NCD
 
         public void Sleep(int milliseconds) { Thread.Sleep(milliseconds); }
 
-        // The rest of the item's line after its name, "" for a missing item.
+        // The rest of the item's line after its name; a missing item reads as 0.
         internal string Line(string item)
         {
             string line = File.ReadAllLines(board).FirstOrDefault(l => l == item || l.StartsWith(item + " "));
-            return line == null ? "" : line.Substring(item.Length).Trim();
+            return line == null ? "0" : line.Substring(item.Length).Trim();
         }
 
         internal static int[] Values(string text, int count)
