@@ -6,8 +6,12 @@ namespace NCD
         internal ProXR(NCDComponent ncd)
         {
             RelayBanks = new RelayBanks(ncd);
+            AD8 = new AD8(ncd);
+            AD12 = new AD12(ncd);
         }
 
         public RelayBanks RelayBanks { get; }
+        public AD8 AD8 { get; }
+        public AD12 AD12 { get; }
     }
 }
