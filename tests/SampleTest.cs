@@ -42,6 +42,18 @@ namespace Tests
             Application.DoEvents();
         }
 
+        // Pumps the form's messages until the condition holds, for work done on a timer or a thread.
+        protected static void Until(Func<bool> condition)
+        {
+            var end = DateTime.Now.AddSeconds(10);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            Assert.True(condition());
+        }
+
         protected string Text(string control) => Get<Control>(control).Text;
 
         // The values of one item in the board file, as the stand-in wrote them.
@@ -50,6 +62,7 @@ namespace Tests
 
         public void Dispose()
         {
+            form?.Close();
             form?.Dispose();
             Environment.CurrentDirectory = Path.GetTempPath();
             Directory.Delete(folder, true);

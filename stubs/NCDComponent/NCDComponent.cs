@@ -81,23 +81,27 @@ namespace NCD
         internal void Command(string request, string item, Func<string, string> change)
         {
             OnWriteData?.Invoke(this, new WriteDataEventArgs(request));
-            if (!IsOpen)
-                return;
+            if (IsOpen)
+                Rewrite(item, change);
+        }
+
+        // Rewrites the item's line on the board, as part of an exchange already under way.
+        internal void Rewrite(string item, Func<string, string> change)
+        {
             string[] lines = File.ReadAllLines(board);
             string line = item + " " + change(Line(item));
             int index = Array.FindIndex(lines, l => l == item || l.StartsWith(item + " "));
             File.WriteAllLines(board, index < 0 ? lines.Concat(new[] { line }).ToArray() : lines.Select((l, i) => i == index ? line : l).ToArray());
         }
 
-        internal void Command(string request, string item, int count, Action<int[]> change)
+        internal void Command(string request, string item, int count, Action<int[]> change) => Command(request, item, Change(count, change));
+
+        internal static Func<string, string> Change(int count, Action<int[]> change) => text =>
         {
-            Command(request, item, text =>
-            {
-                int[] values = Values(text, count);
-                change(values);
-                return string.Join(" ", values);
-            });
-        }
+            int[] values = Values(text, count);
+            change(values);
+            return string.Join(" ", values);
+        };
     }
 
     public class ReadDataEventArgs : EventArgs

@@ -8,10 +8,14 @@ namespace NCD
             RelayBanks = new RelayBanks(ncd);
             AD8 = new AD8(ncd);
             AD12 = new AD12(ncd);
+            Scan = new Scan(ncd);
+            Motion = new Motion(ncd);
         }
 
         public RelayBanks RelayBanks { get; }
         public AD8 AD8 { get; }
         public AD12 AD12 { get; }
+        public Scan Scan { get; }
+        public Motion Motion { get; }
     }
 }

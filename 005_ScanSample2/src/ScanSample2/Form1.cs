@@ -222,6 +222,7 @@ namespace ScanSample2
       //
       // timer1
       //
+      this.timer1.Interval = 1000;
       this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
       //
       // label2
