@@ -18,6 +18,7 @@ namespace NCD
             R2x = new R2x(this);
             ProXR = new ProXR(this);
             Mesh = Series1 = new ZigBee(this);
+            R8xPro = new R8xPro(this);
         }
 
         public string PortName { get; set; }
@@ -31,6 +32,7 @@ namespace NCD
         public ProXR ProXR { get; }
         public ZigBee Mesh { get; }
         public ZigBee Series1 { get; }
+        public R8xPro R8xPro { get; }
 
         public event EventHandler<ReadDataEventArgs> OnReadData;
         public event EventHandler<WriteDataEventArgs> OnWriteData;
