@@ -19,6 +19,7 @@ namespace NCD
             ProXR = new ProXR(this);
             Mesh = Series1 = new ZigBee(this);
             R8xPro = new R8xPro(this);
+            Reactor = new Reactor(this);
         }
 
         public string PortName { get; set; }
@@ -33,6 +34,7 @@ namespace NCD
         public ZigBee Mesh { get; }
         public ZigBee Series1 { get; }
         public R8xPro R8xPro { get; }
+        public Reactor Reactor { get; }
 
         public event EventHandler<ReadDataEventArgs> OnReadData;
         public event EventHandler<WriteDataEventArgs> OnWriteData;
@@ -78,6 +80,13 @@ namespace NCD
         }
 
         internal int[] Ask(string request, string item, int count) => Values(Ask(request, item), count);
+
+        // For the reads whose callers test for a value instead: none when the board does not answer.
+        internal static T Or<T>(T none, Func<T> read)
+        {
+            try { return read(); }
+            catch (TimeoutException) { return none; }
+        }
 
         // Sends a command that rewrites the item's line; it is lost when the board does not answer.
         internal void Command(string request, string item, Func<string, string> change)
