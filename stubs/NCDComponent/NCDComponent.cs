@@ -1,6 +1,7 @@
 // Stand-in for the NCD component library and the board behind its serial port, not the real library:
 // the board is a text file named by PortName, one item a line ("relays 5 0 ..."), as README.md tells.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
@@ -47,12 +48,14 @@ namespace NCD
 
         public void Sleep(int milliseconds) { Thread.Sleep(milliseconds); }
 
-        // The rest of the item's line after its name; a missing item reads as 0.
-        internal string Line(string item)
+        // The rest of the item's line after its name (a missing item reads as 0), and the line's index.
+        private static string Find(List<string> lines, string item, out int index)
         {
-            string line = File.ReadAllLines(board).FirstOrDefault(l => l == item || l.StartsWith(item + " "));
-            return line == null ? "0" : line.Substring(item.Length).Trim();
+            index = lines.FindIndex(l => l == item || l.StartsWith(item + " "));
+            return index < 0 ? "0" : lines[index].Substring(item.Length).Trim();
         }
+
+        internal string Line(string item) => Find(File.ReadAllLines(board).ToList(), item, out _);
 
         internal static int[] Values(string text, int count)
         {
@@ -99,10 +102,13 @@ namespace NCD
         // Rewrites the item's line on the board, as part of an exchange already under way.
         internal void Rewrite(string item, Func<string, string> change)
         {
-            string[] lines = File.ReadAllLines(board);
-            string line = item + " " + change(Line(item));
-            int index = Array.FindIndex(lines, l => l == item || l.StartsWith(item + " "));
-            File.WriteAllLines(board, index < 0 ? lines.Concat(new[] { line }).ToArray() : lines.Select((l, i) => i == index ? line : l).ToArray());
+            List<string> lines = File.ReadAllLines(board).ToList();
+            string line = item + " " + change(Find(lines, item, out int index));
+            if (index < 0)
+                lines.Add(line);
+            else
+                lines[index] = line;
+            File.WriteAllLines(board, lines);
         }
 
         internal void Command(string request, string item, int count, Action<int[]> change) => Command(request, item, Change(count, change));
@@ -113,6 +119,23 @@ namespace NCD
             change(values);
             return string.Join(" ", values);
         };
+
+        // The byte of one bank (1 to 32; bank 0 reads bank 1) in a 32-bank item.
+        internal int AskBank(string request, string item, Func<int> bank)
+        {
+            int[] banks = Ask(request, item, 32);
+            return banks[Math.Max(bank(), 1) - 1];
+        }
+
+        // Changes the byte of one bank (1 to 32), or of every bank for bank 0, in a 32-bank item.
+        internal void CommandInBanks(string request, string item, Func<int> bank, Func<int, int> change) =>
+            Command(request, item, 32, banks =>
+            {
+                int b = bank();
+                for (int i = 0; i < 32; i++)
+                    if (b == 0 || b == i + 1)
+                        banks[i] = change(banks[i]) & 0xFF;
+            });
     }
 
     public class ReadDataEventArgs : EventArgs

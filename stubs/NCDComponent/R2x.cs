@@ -7,13 +7,13 @@ namespace NCD
 
         internal R2x(NCDComponent ncd) { this.ncd = ncd; }
 
-        public void TurnOnRelay(byte relay) => ncd.Command("TurnOnRelay " + relay, "relays", 32, r => r[0] |= 1 << relay);
+        public void TurnOnRelay(byte relay) => ncd.CommandInBanks("TurnOnRelay " + relay, "relays", () => 1, r => r | 1 << relay);
 
-        public void TurnOffRelay(byte relay) => ncd.Command("TurnOffRelay " + relay, "relays", 32, r => r[0] &= ~(1 << relay));
+        public void TurnOffRelay(byte relay) => ncd.CommandInBanks("TurnOffRelay " + relay, "relays", () => 1, r => r & ~(1 << relay));
 
         public byte GetStatus(byte relay) => (byte)((ncd.Ask("GetStatus " + relay, "relays", 1)[0] >> relay) & 1);
 
-        public void SetStatusOfBothRelays(byte status) => ncd.Command("SetStatusOfBothRelays " + status, "relays", 32, r => r[0] = status);
+        public void SetStatusOfBothRelays(byte status) => ncd.CommandInBanks("SetStatusOfBothRelays " + status, "relays", () => 1, r => status);
 
         public byte GetStatusOfBothRelays() => (byte)ncd.Ask("GetStatusOfBothRelays", "relays", 1)[0];
 

@@ -7,7 +7,7 @@ namespace NCD
 
         internal R8xPro(NCDComponent ncd) { this.ncd = ncd; }
 
-        private void Change(string request, System.Func<int, int> change) => ncd.Command(request, "relays", 32, r => r[0] = change(r[0]) & 0xFF);
+        private void Change(string request, System.Func<int, int> change) => ncd.CommandInBanks(request, "relays", () => 1, change);
 
         public void SetRelayStatus(byte status) => Change("SetRelayStatus " + status, r => status);
 

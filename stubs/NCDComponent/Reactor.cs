@@ -13,7 +13,7 @@ namespace NCD
         // Sets relays and puts them under manual override.
         private void Override(string request, Func<int, int> change, int relays)
         {
-            ncd.Command(request, "relays", 32, r => r[0] = change(r[0]) & 0xFF);
+            ncd.CommandInBanks(request, "relays", () => 1, change);
             if (ncd.IsOpen)
                 ncd.Rewrite("control", NCDComponent.Change(32, c => c[0] |= relays));
         }
