@@ -21,6 +21,7 @@ namespace NCD
             Mesh = Series1 = new ZigBee(this);
             R8xPro = new R8xPro(this);
             Reactor = new Reactor(this);
+            TaraList = new TaraList(this);
         }
 
         public string PortName { get; set; }
@@ -36,6 +37,7 @@ namespace NCD
         public ZigBee Series1 { get; }
         public R8xPro R8xPro { get; }
         public Reactor Reactor { get; }
+        public TaraList TaraList { get; }
 
         public event EventHandler<ReadDataEventArgs> OnReadData;
         public event EventHandler<WriteDataEventArgs> OnWriteData;
