@@ -63,7 +63,8 @@ namespace Tests
 
     public class ADSample4Tests : SampleTest
     {
-        private static readonly string Levels = "ad12 " + string.Join(" ", Enumerable.Range(0, 48).Select(i => i * 80));
+        // Level 80 n on input n of the 48, banks 0 to 2.
+        internal static readonly string Levels = "ad12 " + string.Join(" ", Enumerable.Range(0, 48).Select(i => i * 80));
 
         [Fact]
         public void ReadsOneChannelOfTheChosenBank()
@@ -88,7 +89,7 @@ namespace Tests
 
     public class ADSample3Tests : SampleTest
     {
-        private static readonly string Levels = "ad12 " + string.Join(" ", Enumerable.Range(0, 48).Select(i => i * 80));
+        private static readonly string Levels = ADSample4Tests.Levels;
 
         [Fact]
         public void ReadsOneChannelAs8Bits()
