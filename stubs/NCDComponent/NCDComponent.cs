@@ -122,6 +122,11 @@ namespace NCD
             return string.Join(" ", values);
         };
 
+        // The power-up relays of a one-bank board (R2x, R8xPro): bank 1's relays, stored and read back.
+        internal void StorePowerUp() => Command("StorePowerUpSatus", "powerup", 1, p => p[0] = Item("relays", 1)[0]);
+
+        internal byte ReadPowerUp() => (byte)Ask("ReadPowerUpDefaultStatus", "powerup", 1)[0];
+
         // The byte of one bank (1 to 32; bank 0 reads bank 1) in a 32-bank item.
         internal int AskBank(string request, string item, Func<int> bank)
         {

@@ -17,8 +17,8 @@ namespace NCD
 
         public byte GetStatusOfBothRelays() => (byte)ncd.Ask("GetStatusOfBothRelays", "relays", 1)[0];
 
-        public void StorePowerUpSatus() => ncd.Command("StorePowerUpSatus", "powerup", 1, p => p[0] = ncd.Item("relays", 1)[0]);
+        public void StorePowerUpSatus() => ncd.StorePowerUp();
 
-        public byte ReadPowerUpDefaultStatus() => (byte)ncd.Ask("ReadPowerUpDefaultStatus", "powerup", 1)[0];
+        public byte ReadPowerUpDefaultStatus() => ncd.ReadPowerUp();
     }
 }

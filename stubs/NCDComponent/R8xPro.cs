@@ -32,8 +32,8 @@ namespace NCD
 
         public void TurnOffReportMode() => ncd.Command("TurnOffReportMode", "report", 1, m => m[0] = 0);
 
-        public void StorePowerUpSatus() => ncd.Command("StorePowerUpSatus", "powerup", 1, p => p[0] = ncd.Item("relays", 1)[0]);
+        public void StorePowerUpSatus() => ncd.StorePowerUp();
 
-        public byte ReadPowerUpDefaultStatus() => (byte)ncd.Ask("ReadPowerUpDefaultStatus", "powerup", 1)[0];
+        public byte ReadPowerUpDefaultStatus() => ncd.ReadPowerUp();
     }
 }

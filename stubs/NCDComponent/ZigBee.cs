@@ -22,8 +22,9 @@ namespace NCD
 
         public void TalkToDevice(string destinationHigh, string destinationLow)
         {
-            ncd.Command("TalkToDevice " + destinationHigh + " " + destinationLow, "dh", d => destinationHigh);
-            ncd.Command("TalkToDevice " + destinationHigh + " " + destinationLow, "dl", d => destinationLow);
+            string request = "TalkToDevice " + destinationHigh + " " + destinationLow;
+            ncd.Command(request, "dh", d => destinationHigh);
+            ncd.Command(request, "dl", d => destinationLow);
         }
 
         public void BroadcasatToAllDevices() => TalkToDevice("0", "FFFF");
