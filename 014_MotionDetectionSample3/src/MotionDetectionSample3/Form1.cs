@@ -1173,9 +1173,10 @@ namespace MotionDetectionSample3
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Stops the update thread at its next loop check. That thread is a foreground thread,
-            // so the process stays alive until the pass it is in finishes.
+            // Stops the update thread at its next loop check, and waits for the pass it is in to
+            // finish, so it never posts to the form once its handles are gone.
             mEvent.Reset();
+            mUpdateThread.Join();
         }
 	}
 }
