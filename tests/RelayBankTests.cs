@@ -54,6 +54,12 @@ namespace Tests
             Click("btnReadRelay2");
             Assert.Equal("1", Text("label2"));
         }
+
+        [Fact]
+        public void APortThatFailsToOpenSendsNoCommand()
+        {
+            Assert.Empty(OpenWithoutBoard<RelaySample2.Form1>());
+        }
     }
 
     public class ComEventSample1Tests : SampleTest

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -31,6 +32,23 @@ namespace Tests
             form.Show();
             Application.DoEvents();
             return (T)form;
+        }
+
+        // Opens the form with no board file, closing the "Fail to open" box that its Load shows, and gives
+        // the requests that the form sent meanwhile.
+        protected List<string> OpenWithoutBoard<T>() where T : Form, new()
+        {
+            var sent = new List<string>();
+            form = new T();
+            form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(form))
+                .OfType<NCD.NCDComponent>().Single().OnWriteData += (s, e) => sent.Add(e.Data);
+            using (var timer = new Timer { Interval = 100, Enabled = true })
+            {
+                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+                form.Show();
+                Application.DoEvents();
+            }
+            return sent;
         }
 
         protected T Get<T>(string name) =>

@@ -29,6 +29,7 @@ namespace RelaySample2
             {
                 MessageBox.Show("Fail to open");
                 Application.Exit();
+                return;
             }
             ncd1.ProXR.RelayBanks.SelectBank(1);
             // Index 1 is "Bank 1", so the combo matches the bank just selected.

@@ -16,8 +16,8 @@ namespace ComEventSample1
         }
 
         /// <summary>
-        /// Port settings must be applied before opening. If the port fails to open,
-        /// Application.Exit does not stop this method, so the bank select below still runs.
+        /// Port settings must be applied before opening. If the port fails to open, the method
+        /// returns after asking the application to exit, without selecting a bank.
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
@@ -35,6 +35,7 @@ namespace ComEventSample1
 
                 // Close Sample Program
                 Application.Exit();
+                return;
             }
 
             // Select Bank

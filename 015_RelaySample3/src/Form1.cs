@@ -18,6 +18,7 @@ namespace RelaySample3
             {
                 MessageBox.Show("Fail to open");
                 Application.Exit();
+                return;
             }
 
             ncd1.ProXR.RelayBanks.SelectBank(1);

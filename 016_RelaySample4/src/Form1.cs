@@ -76,6 +76,7 @@ namespace RelaySample4
             {
                 MessageBox.Show("Fail to open");
                 Application.Exit();
+                return;
             }
 			ncd1.ProXR.RelayBanks.SelectBank((byte)1);
             // Selecting the first bank here keeps SelectedIndex from staying at -1, which would

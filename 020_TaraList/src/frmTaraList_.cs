@@ -117,6 +117,7 @@ namespace TaraList
             {
                 MessageBox.Show("Fail to open");
                 Close();
+                return;
             }
             //array
             TurnRelayButtons[0] = btnTurnRelay1;

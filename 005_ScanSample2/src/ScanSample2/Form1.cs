@@ -708,6 +708,7 @@ namespace ScanSample2
       {
         MessageBox.Show("Fail to open");
         Application.Exit();
+        return;
       }
       timer1.Enabled = true;
     }

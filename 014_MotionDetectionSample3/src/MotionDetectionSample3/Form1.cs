@@ -899,6 +899,7 @@ namespace MotionDetectionSample3
             {
                 MessageBox.Show("Fail to open");
                 Application.Exit();
+                return;
             }
             cboBank.SelectedIndex = 0;
             // The designer sets numericUpDown1 to 4 before ValueChanged is attached, so no command
@@ -1174,9 +1175,11 @@ namespace MotionDetectionSample3
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Stops the update thread at its next loop check, and waits for the pass it is in to
-            // finish, so it never posts to the form once its handles are gone.
+            // finish, so it never posts to the form once its handles are gone. Load starts no thread
+            // when the port fails to open.
             mEvent.Reset();
-            mUpdateThread.Join();
+            if (mUpdateThread != null)
+                mUpdateThread.Join();
         }
 	}
 }
