@@ -49,7 +49,7 @@ namespace RelaySample4
 			Rectangle BitStatus;			
 			double BitWidth;
 			base.OnPaint(pe);
-			pe.Graphics.DrawRectangle(new Pen(Color.Black, 1), ClientRectangle);			
+			pe.Graphics.DrawRectangle(Pens.Black, ClientRectangle);			
 			// Division is integer before the result is stored, so segment width rounds down: a
 			// 100-pixel-wide control gives (100 - 2) / 8 = 12, and any remainder stays unfilled at
 			// the right.
@@ -63,11 +63,11 @@ namespace RelaySample4
 				BitStatus = new Rectangle((int)(1 + (BitWidth * i)),1, (int)(BitWidth - 1), ClientRectangle.Height - 2);
 				if (CurStat)
 				{
-					pe.Graphics.FillRectangle(new SolidBrush(Color.Green), BitStatus);
+					pe.Graphics.FillRectangle(Brushes.Green, BitStatus);
 				}
 				else
 				{
-					pe.Graphics.FillRectangle(new SolidBrush(Color.Red), BitStatus);
+					pe.Graphics.FillRectangle(Brushes.Red, BitStatus);
 				}
 			}
 			

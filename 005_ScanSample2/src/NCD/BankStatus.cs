@@ -67,7 +67,7 @@ namespace NCD
 		{
 			// Calling the base class OnPaint
 			base.OnPaint(pe);
-			pe.Graphics.DrawRectangle(new Pen(Color.Black, 1.0f), ClientRectangle);
+			pe.Graphics.DrawRectangle(Pens.Black, ClientRectangle);
 			
 			// The division is done in integers before widening. A 58 px wide control gives (58 -
 			// 2) / 8 = 7 px per box, each filled 6 px wide.
@@ -78,9 +78,9 @@ namespace NCD
 				bool isOn = ( (Status & (byte)(0x0001 << i)) > 0 );
 				Rectangle insideRect = new Rectangle( 1 + (int)(boxWidth*i) , 1, (int)(boxWidth - 1), ClientRectangle.Height-2);
 				if( isOn )
-					pe.Graphics.FillRectangle( new SolidBrush(Color.Green), insideRect );
+					pe.Graphics.FillRectangle( Brushes.Green, insideRect );
 				else
-					pe.Graphics.FillRectangle( new SolidBrush(Color.Red), insideRect );
+					pe.Graphics.FillRectangle( Brushes.Red, insideRect );
 			}
 		}
 	}

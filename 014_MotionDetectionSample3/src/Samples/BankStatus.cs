@@ -64,7 +64,7 @@ namespace Samples
         {
             base . OnPaint ( pe );
             double BitWidth;
-            pe . Graphics . DrawRectangle ( new Pen ( Color . Black , 1 ) , ClientRectangle ); 
+            pe . Graphics . DrawRectangle ( Pens . Black , ClientRectangle ); 
             // Both operands are integers, so the division truncates before the double is stored.
             // With a width of 100, 98 / 8 gives 12, and cells start at x = 1, 13, 25 and so on.
             BitWidth = ( ClientRectangle . Width - 2 ) / 8;
@@ -76,9 +76,9 @@ namespace Samples
                 // between them.
                 Rectangle BitArea = new Rectangle ( ( int ) ( 1 + BitWidth * i ) , 1 , ( int ) ( BitWidth - 1 ) , ClientRectangle . Height - 2 );
                 if ( isSet )
-                    pe . Graphics . FillRectangle ( new SolidBrush ( Color . Green ) , BitArea ); 
+                    pe . Graphics . FillRectangle ( Brushes . Green , BitArea ); 
                 else
-                    pe . Graphics . FillRectangle ( new SolidBrush ( Color . Red ) , BitArea ); 
+                    pe . Graphics . FillRectangle ( Brushes . Red , BitArea ); 
             }
         }
     }
