@@ -976,8 +976,9 @@ namespace MotionDetectionSample3
                     // skipped.
                     if (span.TotalSeconds > 0)
                     {
-                        // For example, 10 timestamps spanning 2.0 s display "5.0".
-                        double times = mTimes.Count / span.TotalSeconds;
+                        // The span holds one pass fewer than the timestamps: 10 timestamps spanning
+                        // 2.0 s are 9 passes and display "4.5".
+                        double times = (mTimes.Count - 1) / span.TotalSeconds;
                         string info = String.Format("{0:F1}", times);
                         SafeSetScanRate(info);
                     }
