@@ -63,6 +63,10 @@ namespace TaraList
         /// </summary>
         private void UpdateAllRelaysControlStatus()
         {
+            // As with the relay status, bank 0 (all banks) has no single control status to read.
+            if (scrollSetBank.Value == 0)
+                return;
+
             try
             {
                 Byte allComputerControlsCodes = ncdComponent1.TaraList.GetAllRelaysControlsStatusInBank((Byte)scrollSetBank.Value);
@@ -305,8 +309,8 @@ namespace TaraList
 
         private void btnProXRLiteComputerControlAll_Click(object sender, EventArgs e)
         {
-            // The bank value is sent as it stands, including 0. The control status read that
-            // follows uses that same bank number.
+            // The bank value is sent as it stands, including 0. The control status is then read
+            // back from that same bank, except from bank 0.
             ncdComponent1.TaraList.SwitchAllRelaysToComputerControl((Byte)scrollSetBank.Value);
             ncdComponent1.Sleep(50);
             UpdateAllRelaysControlStatus();
