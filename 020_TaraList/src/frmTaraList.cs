@@ -39,7 +39,7 @@ namespace TaraList
                 if (relayStatuses > -1) {
                     for (byte i=0; i<8; i++)
                     {
-                        byte stat = HelpFunctions.GetBit((Byte)relayStatuses, (byte)i);
+                        byte stat = HelpFunctions.GetBit((Byte)relayStatuses, i);
                         string buttonCaption = "On";
                         string labelCaption = "Off";
                         if (stat > 0) {
@@ -377,20 +377,20 @@ namespace TaraList
             // Stop the timer during the tick so the blocking read and the pause cannot let a
             // second tick start before this one ends. The timer interval is 1000 ms.
             timer1.Enabled = false;
-            DateTime removeTime = ncdComponent1.TaraList.GetTime();
+            DateTime remoteTime = ncdComponent1.TaraList.GetTime();
             // DateTime.MinValue is taken to mean no time was read. Only the current-time label
             // skips it; the field labels below still show it.
-            if (removeTime != DateTime.MinValue)
+            if (remoteTime != DateTime.MinValue)
             {
-                lbCurrentTime.Text = removeTime.ToLongTimeString();
+                lbCurrentTime.Text = remoteTime.ToLongTimeString();
             }
-            lbSetTimeYear.Text = removeTime.Year.ToString();
-            lbSetTimeMonth.Text = removeTime.Month.ToString();
-            lbSetTimeDayOfMonth.Text = removeTime.Day.ToString();
-            lbSetTimeDayOfWeek.Text = removeTime.DayOfWeek.ToString();
-            lbSetTimeHour.Text = removeTime.Hour.ToString();
-            lbSetTimeMinute.Text = removeTime.Minute.ToString();
-            lbSetTimeSecond.Text = removeTime.Second.ToString();
+            lbSetTimeYear.Text = remoteTime.Year.ToString();
+            lbSetTimeMonth.Text = remoteTime.Month.ToString();
+            lbSetTimeDayOfMonth.Text = remoteTime.Day.ToString();
+            lbSetTimeDayOfWeek.Text = remoteTime.DayOfWeek.ToString();
+            lbSetTimeHour.Text = remoteTime.Hour.ToString();
+            lbSetTimeMinute.Text = remoteTime.Minute.ToString();
+            lbSetTimeSecond.Text = remoteTime.Second.ToString();
             // Pause 50 ms before re-arming the timer, so the next clock query does not follow
             // straight after this one.
             ncdComponent1.Sleep(50);
