@@ -83,7 +83,7 @@ namespace Reactor
             //which relay you want to turn it on
             byte toPin = byte.Parse(btn.Tag.ToString());
             //Call the method in Reactor object
-            ncdComponent1.Reactor.TurnOnRelay((byte)toPin);
+            ncdComponent1.Reactor.TurnOnRelay(toPin);
         }
         /// <summary>
         /// This event turn off relay according to which button user click.
@@ -99,7 +99,7 @@ namespace Reactor
             //which relay you want to turn it off
             byte toPin = byte.Parse(btn.Tag.ToString());
             //Call the method in Reactor object
-            ncdComponent1.Reactor.TurnOffRelay((byte)toPin);
+            ncdComponent1.Reactor.TurnOffRelay(toPin);
         }
         /// <summary>
         /// This event read the relay status according to which button user click.
@@ -115,7 +115,7 @@ namespace Reactor
             //which relay's status you want to get.
             byte toPin = byte.Parse(btn.Tag.ToString());
             //Call the method in Reactor object
-            NCD.RelayStatus s=ncdComponent1.Reactor.GetStatus((byte)toPin);
+            NCD.RelayStatus s=ncdComponent1.Reactor.GetStatus(toPin);
             //Update the result
             //To display the enum object, simply call ToString()
             RelayStatus[toPin].Text = s.ToString();
@@ -154,7 +154,7 @@ namespace Reactor
             //which relay you want to return the control.
             byte toPin = byte.Parse(btn.Tag.ToString());
             //Call the method in Reactor object
-            ncdComponent1.Reactor.ReturnRelay((byte)toPin);
+            ncdComponent1.Reactor.ReturnRelay(toPin);
         }
         /// <summary>
         /// This event return all the relay.
