@@ -28,8 +28,8 @@ namespace Reactor
             {
                 // The channel id comes from Tag, not ID, so Tag must hold text parsing to 0-255;
                 // null or other text throws here. Parsing is skipped when nothing subscribes.
-                byte num = byte.Parse(this.Tag.ToString());
-                handler(this, num);
+                byte id = byte.Parse(this.Tag.ToString());
+                handler(this, id);
             }
         }
 
