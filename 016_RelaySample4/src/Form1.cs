@@ -78,7 +78,7 @@ namespace RelaySample4
                 Application.Exit();
                 return;
             }
-			ncd1.ProXR.RelayBanks.SelectBank((byte)1);
+			ncd1.ProXR.RelayBanks.SelectBank(1);
             // Selecting the first bank here keeps SelectedIndex from staying at -1, which would
             // make the handlers send bank 0.
             comboBox1.SelectedIndex = 0;
@@ -89,7 +89,7 @@ namespace RelaySample4
             int num = 0;
             for (int i = 0; i < chkListRelayStatus.CheckedIndices.Count; i++)
             {
-                int index = (int)chkListRelayStatus.CheckedIndices[i];
+                int index = chkListRelayStatus.CheckedIndices[i];
                 // Relay n sets bit n-1. Ticking Relay 1 and Relay 3 gives 1 + 4 = 5. There are
                 // only eight items, so the sum never exceeds 255 and fits the byte cast.
                 num += (1 << index);
@@ -123,7 +123,7 @@ namespace RelaySample4
             int num = 0;
             for (int i = 0; i < chkListRelayStatus.CheckedIndices.Count; i++)
             {
-                int index = (int)chkListRelayStatus.CheckedIndices[i];
+                int index = chkListRelayStatus.CheckedIndices[i];
                 num += (1 << index);
             }
             // Bank 0 goes where the other handlers pass a 1-based bank number; this handler serves

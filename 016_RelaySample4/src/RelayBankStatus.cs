@@ -6,7 +6,7 @@ namespace RelaySample4
 	public class RelayBankStatus : System.Windows.Forms.Control
 	{
 		private byte mStatus = 0;
-		private byte mBankID = (byte)1;
+		private byte mBankID = 1;
 		/// <summary> 
 		/// Required designer variable.
 		/// </summary>
@@ -53,7 +53,7 @@ namespace RelaySample4
 			// Division is integer before the result is stored, so segment width rounds down: a
 			// 100-pixel-wide control gives (100 - 2) / 8 = 12, and any remainder stays unfilled at
 			// the right.
-			BitWidth = (((Rectangle)(ClientRectangle)).Width - 2) / 8;
+			BitWidth = (ClientRectangle.Width - 2) / 8;
 			for (i = 0; i < 8; i++)
 			{
 				// Bit 0 is the leftmost segment; a Status of 5 lights segments 0 and 2 green.
