@@ -86,16 +86,16 @@ namespace RelaySample4
 
         private void btnSetRelaysStatus_Click(object sender, System.EventArgs e)
         {
-            int num = 0;
+            int status = 0;
             for (int i = 0; i < chkListRelayStatus.CheckedIndices.Count; i++)
             {
                 int index = chkListRelayStatus.CheckedIndices[i];
                 // Relay n sets bit n-1. Ticking Relay 1 and Relay 3 gives 1 + 4 = 5. There are
                 // only eight items, so the sum never exceeds 255 and fits the byte cast.
-                num += (1 << index);
+                status += (1 << index);
             }
             // The bank combo index 0 to 31 becomes bank 1 to 32.
-            ncd1.ProXR.RelayBanks.SetRelayStatusInBank((byte)num, (byte)(comboBox1.SelectedIndex+1));
+            ncd1.ProXR.RelayBanks.SetRelayStatusInBank((byte)status, (byte)(comboBox1.SelectedIndex+1));
         }
 
         private void btnGetRelayStatus_Click(object sender, System.EventArgs e)
@@ -120,15 +120,15 @@ namespace RelaySample4
 
         private void btnSetAllBanks_Click(object sender, System.EventArgs e)
         {
-            int num = 0;
+            int status = 0;
             for (int i = 0; i < chkListRelayStatus.CheckedIndices.Count; i++)
             {
                 int index = chkListRelayStatus.CheckedIndices[i];
-                num += (1 << index);
+                status += (1 << index);
             }
             // Bank 0 goes where the other handlers pass a 1-based bank number; this handler serves
             // the "Set All Banks" button.
-            ncd1.ProXR.RelayBanks.SetRelayStatusInBank((byte)num, 0);
+            ncd1.ProXR.RelayBanks.SetRelayStatusInBank((byte)status, 0);
         }
 
         private void btnReadAllBanks_Click(object sender, System.EventArgs e)
