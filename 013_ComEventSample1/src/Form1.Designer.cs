@@ -157,8 +157,8 @@ namespace ComEventSample1
             this.ncd1.BaudRate = 115200;
             this.ncd1.IsTwoWay = true;
             this.ncd1.PortName = "COM1";
-            this.ncd1.OnReadData += new System.EventHandler<NCD.ReadDataEventArgs>(this.ncdProXR1_OnReadData);
-            this.ncd1.OnWriteData += new System.EventHandler<NCD.WriteDataEventArgs>(this.ncdProXR1_OnWriteData);
+            this.ncd1.OnReadData += new System.EventHandler<NCD.ReadDataEventArgs>(this.ncd1_OnReadData);
+            this.ncd1.OnWriteData += new System.EventHandler<NCD.WriteDataEventArgs>(this.ncd1_OnWriteData);
             // 
             // panel1
             // 

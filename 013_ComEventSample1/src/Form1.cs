@@ -103,7 +103,7 @@ namespace ComEventSample1
         /// Runs for every reply the component reads, including a timed-out read, which is logged as
         /// "Timeout" because it carries no usable data.
         /// </summary>
-        private void ncdProXR1_OnReadData(object sender, ReadDataEventArgs e)
+        private void ncd1_OnReadData(object sender, ReadDataEventArgs e)
         {
             // Use StringBuilder to Logging
             StringBuilder sb = new StringBuilder();
@@ -123,7 +123,7 @@ namespace ComEventSample1
         /// <summary>
         /// Runs for every command sent, so each request appears in the log before its reply.
         /// </summary>
-        private void ncdProXR1_OnWriteData(object sender, WriteDataEventArgs e)
+        private void ncd1_OnWriteData(object sender, WriteDataEventArgs e)
         {
             // Use StringBuilder to Logging
             StringBuilder sb = new StringBuilder();
