@@ -83,7 +83,7 @@ namespace ADSample1
 
                 value = ncd1.ProXR.AD8.Read8BitsValue( 0 );
                 // Same scaling as SetValues: a count of 0–255 becomes 0–100 for the bar.
-                progressBar0.Value = (int)(value * 100 / 255);
+                progressBar0.Value = value * 100 / 255;
                 lbValue0.Text = string.Format( "{0}/255", value );
                 lbVoltage0.Text = string.Format( "{0:F3}", value * 5.0/255.0 );
             }
@@ -102,7 +102,7 @@ namespace ADSample1
                 int value;
 
                 value = ncd1.ProXR.AD8.Read8BitsValue( 1 );
-                progressBar1.Value = (int)(value * 100 / 255);
+                progressBar1.Value = value * 100 / 255;
                 lbValue1.Text = string.Format( "{0}/255", value );
                 lbVoltage1.Text = string.Format( "{0:F3}", value * 5.0/255.0 );
             }
@@ -119,7 +119,7 @@ namespace ADSample1
                 int value;
 
                 value = ncd1.ProXR.AD8.Read8BitsValue( 2 );
-                progressBar2.Value = (int)(value * 100 / 255);
+                progressBar2.Value = value * 100 / 255;
                 lbValue2.Text = string.Format( "{0}/255", value );
                 lbVoltage2.Text = string.Format( "{0:F3}", value * 5.0/255.0 );
             }
@@ -136,7 +136,7 @@ namespace ADSample1
                 int value;
 
                 value = ncd1.ProXR.AD8.Read8BitsValue( 3 );
-                progressBar3.Value = (int)(value * 100 / 255);
+                progressBar3.Value = value * 100 / 255;
                 lbValue3.Text = string.Format( "{0}/255", value );
                 lbVoltage3.Text = string.Format( "{0:F3}", value * 5.0/255.0 );
             }
@@ -153,7 +153,7 @@ namespace ADSample1
                 int value;
 
                 value = ncd1.ProXR.AD8.Read8BitsValue( 4 );
-                progressBar4.Value = (int)(value * 100 / 255);
+                progressBar4.Value = value * 100 / 255;
                 lbValue4.Text = string.Format( "{0}/255", value );
                 lbVoltage4.Text = string.Format( "{0:F3}", value * 5.0/255.0 );
             }
@@ -170,7 +170,7 @@ namespace ADSample1
                 int value;
 
                 value = ncd1.ProXR.AD8.Read8BitsValue( 5 );
-                progressBar5.Value = (int)(value * 100 / 255);
+                progressBar5.Value = value * 100 / 255;
                 lbValue5.Text = string.Format( "{0}/255", value );
                 lbVoltage5.Text = string.Format( "{0:F3}", value * 5.0/255.0 );
             }
@@ -187,7 +187,7 @@ namespace ADSample1
                 int value;
 
                 value = ncd1.ProXR.AD8.Read8BitsValue( 6 );
-                progressBar6.Value = (int)(value * 100 / 255);
+                progressBar6.Value = value * 100 / 255;
                 lbValue6.Text = string.Format( "{0}/255", value );
                 lbVoltage6.Text = string.Format( "{0:F3}", value * 5.0/255.0 );
             }
@@ -204,7 +204,7 @@ namespace ADSample1
                 int value;
 
                 value = ncd1.ProXR.AD8.Read8BitsValue( 7 );
-                progressBar7.Value = (int)(value * 100 / 255);
+                progressBar7.Value = value * 100 / 255;
                 lbValue7.Text = string.Format( "{0}/255", value );
                 lbVoltage7.Text = string.Format( "{0:F3}", value * 5.0/255.0 );
             }
@@ -251,7 +251,7 @@ namespace ADSample1
             // Integer division against the bar's default 0–100 range truncates: 128 gives 12800 /
             // 255 = 50, and 255 gives exactly 100. A value outside 0–255 would fall outside that
             // range and make the ProgressBar.Value setter throw.
-            bar.Value = (int)(value * 100 / 255);
+            bar.Value = value * 100 / 255;
             lbValue.Text = string.Format( "{0}/255", value );
             // The 5.0 literal forces floating-point division, so 128 gives 2.50980 and shows as
             // "2.510" on the 0–5 V scale.

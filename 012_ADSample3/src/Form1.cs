@@ -86,7 +86,7 @@ namespace ADSample3
             // as an ArgumentException.
             bar.Value = (value * 100) / 255;
             lbValue.Text = string.Format("{0}/255", value);
-            lbVoltage.Text = string.Format("{0:F3}", ((double)value * 5d) / 255d);
+            lbVoltage.Text = string.Format("{0:F3}", value * 5d / 255d);
         }
 
         /// <summary>
