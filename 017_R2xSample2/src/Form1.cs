@@ -58,7 +58,7 @@ namespace R2xSample2
 						{
 							// Only the low two bits are read, one per list row, so higher bits in
 							// the returned byte never reach the form.
-							bool isRelayOpen = ((relayStatus & (1 << i)) > 0) ? true : false;
+							bool isRelayOpen = (relayStatus & (1 << i)) > 0;
 							chkListRelayStatus.SetItemChecked(i, isRelayOpen);
 						}
 					}
@@ -80,7 +80,7 @@ namespace R2xSample2
 						byte relayStatus = ncd1.R2x.ReadPowerUpDefaultStatus();					
 						for(int i =0; i < 2; i ++)
 						{
-							bool isRelayOpen = ((relayStatus & (1 << i)) > 0) ? true : false;
+							bool isRelayOpen = (relayStatus & (1 << i)) > 0;
 							chkListRelayStatus.SetItemChecked(i, isRelayOpen);
 						}	
 					}

@@ -42,7 +42,7 @@ namespace R8XSample2
                 int index = chkListRelayStatus.CheckedIndices[i];
                 // Bit i is list item i, so "Relay 1" is bit 0. Checking Relay 1 and Relay 3
                 // (indices 0 and 2) gives 1 | 4 = 5; with nothing checked the mask is 0.
-                nRelayDecoder |= (int)(1 << index);
+                nRelayDecoder |= 1 << index;
 
             }
             // The list holds eight items, so the mask is at most 255 and fits the byte cast.
@@ -60,7 +60,7 @@ namespace R8XSample2
                 {
                     // Same mapping as the set handler: bit i sets item i, so status 5 checks Relay
                     // 1 and Relay 3.
-                    bool bStatus = (status & (1 << i)) > 0 ? true: false;
+                    bool bStatus = (status & (1 << i)) > 0;
                     chkListRelayStatus.SetItemChecked(i, bStatus);
 
                 }
@@ -113,7 +113,7 @@ namespace R8XSample2
                 {
                     // This overwrites the checklist, so a later "Set Relays' Status" sends these
                     // defaults as the live state.
-                    bool bStatus = (status & (1 << i)) > 0 ? true : false;
+                    bool bStatus = (status & (1 << i)) > 0;
                     chkListRelayStatus.SetItemChecked(i, bStatus);
 
                 }
