@@ -36,17 +36,17 @@ namespace R8XSample2
 
         private void btnSetRelaysStatus_Click(object sender, EventArgs e)
         {
-            int nRelayDecoder = 0;
+            int status = 0;
             for (int i = 0; i < chkListRelayStatus.CheckedIndices.Count; i++)
             {
                 int index = chkListRelayStatus.CheckedIndices[i];
                 // Bit i is list item i, so "Relay 1" is bit 0. Checking Relay 1 and Relay 3
                 // (indices 0 and 2) gives 1 | 4 = 5; with nothing checked the mask is 0.
-                nRelayDecoder |= 1 << index;
+                status |= 1 << index;
 
             }
             // The list holds eight items, so the mask is at most 255 and fits the byte cast.
-            ncd1.R8xPro.SetRelayStatus((byte)nRelayDecoder);
+            ncd1.R8xPro.SetRelayStatus((byte)status);
         }
 
         private void btnGetRelayStatus_Click(object sender, EventArgs e)
