@@ -837,7 +837,7 @@ namespace MotionDetectionSample3
             public byte status;
             public byte bank;
         };
-        delegate void _SetInfoDelegate(string str);
+        delegate void _SetTextDelegate(string str);
         private void SafeSetStatus(Info info)
         {
             if (groupBox2.InvokeRequired)
@@ -854,12 +854,12 @@ namespace MotionDetectionSample3
                     // The group box holds its controls in designer order, not bank order, so each
                     // bank is found by BankID. The cast assumes the group box holds exactly these
                     // 32 BankStatus controls.
-                    Samples.BankStatus status = (Samples.BankStatus)groupBox2.Controls[i];
+                    Samples.BankStatus display = (Samples.BankStatus)groupBox2.Controls[i];
                     // BankID is 1-based while info.bank is 0-based, so bank 0 is shown by the
                     // control with BankID 1.
-                    if ((status.BankID - 1) == info.bank)
+                    if ((display.BankID - 1) == info.bank)
                     {
-                        status.Status = info.status;
+                        display.Status = info.status;
                         break;
                     }
                 }
@@ -869,7 +869,7 @@ namespace MotionDetectionSample3
         {
             if (lbError.InvokeRequired)
             {
-                _SetInfoDelegate d = new _SetInfoDelegate(SafeSetError);
+                _SetTextDelegate d = new _SetTextDelegate(SafeSetError);
                 lbError.BeginInvoke(d, new object[] { str });
             }
             else
@@ -881,7 +881,7 @@ namespace MotionDetectionSample3
         {
             if (lbScanRate.InvokeRequired)
             {
-                _SetInfoDelegate d = new _SetInfoDelegate(SafeSetScanRate);
+                _SetTextDelegate d = new _SetTextDelegate(SafeSetScanRate);
                 lbScanRate.BeginInvoke(d, new object[] { str });
             }
             else
@@ -964,8 +964,7 @@ namespace MotionDetectionSample3
 
 
                 // calculate scan rate
-                DateTime dt = DateTime.Now;
-                mTimes.Add(dt);
+                mTimes.Add(DateTime.Now);
                 // Keeps only the last 10 timestamps.
                 if (mTimes.Count > 10)
                     mTimes.RemoveAt(0);
@@ -978,9 +977,8 @@ namespace MotionDetectionSample3
                     {
                         // The span holds one pass fewer than the timestamps: 10 timestamps spanning
                         // 2.0 s are 9 passes and display "4.5".
-                        double times = (mTimes.Count - 1) / span.TotalSeconds;
-                        string info = String.Format("{0:F1}", times);
-                        SafeSetScanRate(info);
+                        double scanRate = (mTimes.Count - 1) / span.TotalSeconds;
+                        SafeSetScanRate(String.Format("{0:F1}", scanRate));
                     }
                 }
             }
