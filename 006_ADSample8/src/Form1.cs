@@ -34,9 +34,8 @@ namespace ADSample8
         {
             try
             {
-                double A = this.ncd1.ProXR.AD8.ReadDegC(0);
                 // F3 gives three decimals in the current culture, e.g. 23.4567 shows as "23.457".
-                this.lbC0.Text = string.Format("{0:F3}", A);
+                this.lbC0.Text = string.Format("{0:F3}", this.ncd1.ProXR.AD8.ReadDegC(0));
             }
             catch (TimeoutException Excep)
             {
@@ -48,8 +47,7 @@ namespace ADSample8
         {
             try
             {
-                double A = this.ncd1.ProXR.AD8.ReadDegC(1);
-                this.lbC1.Text = string.Format("{0:F3}",A);
+                this.lbC1.Text = string.Format("{0:F3}", this.ncd1.ProXR.AD8.ReadDegC(1));
             }
             catch (TimeoutException Excep)
             {
@@ -61,8 +59,7 @@ namespace ADSample8
         {
             try
             {
-                double A = this.ncd1.ProXR.AD8.ReadDegC(2);
-                this.lbC2.Text = string.Format("{0:F3}",A);
+                this.lbC2.Text = string.Format("{0:F3}", this.ncd1.ProXR.AD8.ReadDegC(2));
             }
             catch (TimeoutException Excep)
             {
@@ -74,8 +71,7 @@ namespace ADSample8
         {
             try
             {
-                double A = this.ncd1.ProXR.AD8.ReadDegC(3);
-                this.lbC3.Text = string.Format("{0:F3}", A);
+                this.lbC3.Text = string.Format("{0:F3}", this.ncd1.ProXR.AD8.ReadDegC(3));
             }
             catch (TimeoutException Excep)
             {
@@ -87,8 +83,7 @@ namespace ADSample8
         {
             try
             {
-                double A = this.ncd1.ProXR.AD8.ReadDegC(4);
-                this.lbC4.Text = string.Format("{0:F3}", A);
+                this.lbC4.Text = string.Format("{0:F3}", this.ncd1.ProXR.AD8.ReadDegC(4));
             }
             catch (TimeoutException Excep)
             {
@@ -100,8 +95,7 @@ namespace ADSample8
         {
             try
             {
-                double A = this.ncd1.ProXR.AD8.ReadDegC(5);
-                this.lbC5.Text = string.Format("{0:F3}", A);
+                this.lbC5.Text = string.Format("{0:F3}", this.ncd1.ProXR.AD8.ReadDegC(5));
             }
             catch (TimeoutException Excep)
             {
@@ -113,8 +107,7 @@ namespace ADSample8
         {
             try
             {
-                double A = this.ncd1.ProXR.AD8.ReadDegC(6);
-                this.lbC6.Text = string.Format("{0:F3}", A);
+                this.lbC6.Text = string.Format("{0:F3}", this.ncd1.ProXR.AD8.ReadDegC(6));
             }
             catch (TimeoutException Excep)
             {
@@ -126,8 +119,7 @@ namespace ADSample8
         {
             try
             {
-                double A = this.ncd1.ProXR.AD8.ReadDegC(7);
-                this.lbC7.Text = string.Format("{0:F3}", A);
+                this.lbC7.Text = string.Format("{0:F3}", this.ncd1.ProXR.AD8.ReadDegC(7));
             }
             catch (TimeoutException Excep)
             {
