@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,6 +18,26 @@ namespace Tests
         private readonly string folder = Path.Combine(Path.GetTempPath(), "ncd-tests", Guid.NewGuid().ToString("N"));
         private Form form;
         protected string Port = "COM1";
+
+        [DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(string name);
+        [DllImport("libX11.so.6")] private static extern int XCloseDisplay(IntPtr display);
+
+        // The forms need an X display that answers from the first one on, as a display that fails once fails
+        // every form after it. Where none answers, the tests start an Xvfb of their own, which picks a free display
+        // number itself (-displayfd) and tells it once it is ready. It ends when its last client goes (-terminate),
+        // so the tests hold a connection to it open until they end.
+        static SampleTest()
+        {
+            var display = XOpenDisplay(null);
+            if (display != IntPtr.Zero)
+            {
+                XCloseDisplay(display);
+                return;
+            }
+            var xvfb = Process.Start(new ProcessStartInfo("Xvfb", "-displayfd 1 -nolisten tcp -terminate") { UseShellExecute = false, RedirectStandardOutput = true });
+            Environment.SetEnvironmentVariable("DISPLAY", ":" + xvfb.StandardOutput.ReadLine());
+            XOpenDisplay(null);
+        }
 
         protected SampleTest()
         {
